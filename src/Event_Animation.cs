@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Event_Animation : MonoBehaviour
+{
+    public bool isSoundPlay;
+
+    public void SetSoundPlay()
+    {
+        isSoundPlay = true;
+    }
+}
